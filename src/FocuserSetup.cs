@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using ASCOM;
-using ASCOM.DeviceInterface;
 using ASCOM.Utilities;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
@@ -820,6 +819,7 @@ namespace ASCOM.EvnoTix
             cmdCancel1.TabIndex = 1;
             cmdCancel1.Text = "Cancel";
             cmdCancel1.UseVisualStyleBackColor = false;
+            cmdCancel1.Click += new EventHandler(cmdCancel1_Click);
             // 
             // picASCOM
             // 
