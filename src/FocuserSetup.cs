@@ -128,6 +128,28 @@ namespace ASCOM.EvnoTix
         private NumericUpDown Step_size;
         private Label label35;
 
+        // The settings that the change handlers store at once, as they were when the dialog opened: Cancel puts them back
+        private readonly bool openedClientReverse			= DriverConfig.clientReverse;
+        private readonly bool openedTempCompAvailable		= DriverConfig.isTempCompAvailable;
+        private readonly bool openedTempCompEnabled			= DriverConfig.isTempCompEnabled;
+        private readonly bool openedTempCompLogging			= DriverConfig.isTempCompLoggingEnabled;
+        private readonly bool openedTempLoggingEnabled		= DriverConfig.isTempLoggingEnabled;
+        private readonly bool openedTempReverse				= DriverConfig.tempReverse;
+        private readonly bool openedTempSourceMotor			= DriverConfig.isTempSourceMotorEnabled;
+        private readonly bool openedTempSourceProbe			= DriverConfig.isTempSourceProbeEnabled;
+        private readonly bool openedUseTempLastSession		= DriverConfig.useTempLastSession;
+        private readonly bool openedTempTimerOnchange		= DriverConfig.tempTimerOnchange;
+        private readonly bool openedDebugEnabled			= Focuser.debugEnabled;
+        private readonly int openedStepsPerDegree			= DriverConfig.stepsPerDegree;
+        private readonly int openedTimerPeriod				= DriverConfig.timerPeriod;
+        private readonly double openedTempHyster			= DriverConfig.tempHyster;
+        private readonly double openedTempDelta				= DriverConfig.tempDelta;
+        private readonly double openedTempDiffModeOffset	= DriverConfig.tempDiffModeOffset;
+        private readonly int openedPwrValue1				= DriverConfig.pwrValue1;
+        private readonly int openedPwrValue2				= DriverConfig.pwrValue2;
+        private readonly int openedPwrValue3				= DriverConfig.pwrValue3;
+        private readonly int openedPwrValue4				= DriverConfig.pwrValue4;
+
         public SetupDialogForm()
         {
             InitializeComponent();
@@ -239,19 +261,46 @@ namespace ASCOM.EvnoTix
         }
         private void cmdCancel1_Click(object sender, EventArgs e) // Cancel button event handler
         {
+            restoreSettings();
             Dispose();
         }
         private void cmdCancel2_Click(object sender, EventArgs e) // Cancel button event handler
         {
+            restoreSettings();
             Dispose();
         }
         private void cmdCancel3_Click(object sender, EventArgs e) // Cancel button event handler
         {
+            restoreSettings();
             Dispose();
         }
         private void cmdCancel4_Click(object sender, EventArgs e) // Cancel button event handler
         {
+            restoreSettings();
             Dispose();
+        }
+        private void restoreSettings()
+        {   // Put back the settings that the change handlers stored since the dialog opened
+            DriverConfig.clientReverse				= openedClientReverse;
+            DriverConfig.isTempCompAvailable		= openedTempCompAvailable;
+            DriverConfig.isTempCompEnabled			= openedTempCompEnabled;
+            DriverConfig.isTempCompLoggingEnabled	= openedTempCompLogging;
+            DriverConfig.isTempLoggingEnabled		= openedTempLoggingEnabled;
+            DriverConfig.tempReverse				= openedTempReverse;
+            DriverConfig.isTempSourceMotorEnabled	= openedTempSourceMotor;
+            DriverConfig.isTempSourceProbeEnabled	= openedTempSourceProbe;
+            DriverConfig.useTempLastSession			= openedUseTempLastSession;
+            DriverConfig.tempTimerOnchange			= openedTempTimerOnchange;
+            Focuser.debugEnabled					= openedDebugEnabled;
+            DriverConfig.stepsPerDegree				= openedStepsPerDegree;
+            DriverConfig.timerPeriod				= openedTimerPeriod;
+            DriverConfig.tempHyster					= openedTempHyster;
+            DriverConfig.tempDelta					= openedTempDelta;
+            DriverConfig.tempDiffModeOffset			= openedTempDiffModeOffset;
+            DriverConfig.pwrValue1					= openedPwrValue1;
+            DriverConfig.pwrValue2					= openedPwrValue2;
+            DriverConfig.pwrValue3					= openedPwrValue3;
+            DriverConfig.pwrValue4					= openedPwrValue4;
         }
         private void focuserInitPos_TextChanged(object sender, EventArgs e)
         {
@@ -283,13 +332,13 @@ namespace ASCOM.EvnoTix
                 }
                 else
                 {
-                    DriverConfig.MinPosition = 0;
+                    DriverConfig.MinPositionLocal = 0;
                     focuserMinPos.Text = "0";
                 }
             }
             catch
             {
-                DriverConfig.MinPosition = 0;
+                DriverConfig.MinPositionLocal = 0;
                 focuserMinPos.Text = "0";
             }
         }
@@ -330,13 +379,13 @@ namespace ASCOM.EvnoTix
                 }
                 else
                 {
-                    DriverConfig.MaxPosition = 0;
+                    DriverConfig.MaxPositionLocal = 0;
                     focuserMaxPos.Text = "0";
                 }
             }
             catch
             {
-                DriverConfig.MaxPosition = 0;
+                DriverConfig.MaxPositionLocal = 0;
                 focuserMaxPos.Text = "0";
             }
         }

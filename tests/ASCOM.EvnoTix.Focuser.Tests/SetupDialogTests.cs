@@ -130,11 +130,22 @@ namespace ASCOM.EvnoTix.Tests
             DriverConfig.theBacklash = 30;
             DriverConfig.isTempDiffModeEnabled = false;
             DriverConfig.manualStep1 = 10;
+            DriverConfig.clientReverse = false;
+            DriverConfig.stepsPerDegree = 10;
+            DriverConfig.tempHyster = 0.5;
+            DriverConfig.pwrValue1 = 25;
+            Focuser.debugEnabled = false;
             var form = new SetupDialogForm();
             Get<NumericUpDown>(form, "MaxStep").Value = 200000;
             Get<NumericUpDown>(form, "Backlash").Value = 90;
             Get<CheckBox>(form, "diffModeEnable").Checked = true;
             Get<NumericUpDown>(form, "manualStep1").Value = 99;
+            Get<CheckBox>(form, "clientReverse").Checked = true;
+            Get<TextBox>(form, "stepsPerDegree").Text = "40";
+            Get<TextBox>(form, "tempHyster").Text = "2.5";
+            Get<TrackBar>(form, "seltaVikFader1").Value = 80;
+            Raise(Get<TrackBar>(form, "seltaVikFader1"), "OnScroll");
+            Get<CheckBox>(form, "debugEnabled").Checked = true;
 
             Raise(Get<Button>(form, cancelButton), "OnClick");
 
@@ -143,6 +154,11 @@ namespace ASCOM.EvnoTix.Tests
             Assert.Equal(30, DriverConfig.theBacklash);
             Assert.False(DriverConfig.isTempDiffModeEnabled);
             Assert.Equal(10, DriverConfig.manualStep1);
+            Assert.False(DriverConfig.clientReverse);
+            Assert.Equal(10, DriverConfig.stepsPerDegree);
+            Assert.Equal(0.5, DriverConfig.tempHyster);
+            Assert.Equal(25, DriverConfig.pwrValue1);
+            Assert.False(Focuser.debugEnabled);
         }
 
         [Fact]
@@ -197,20 +213,21 @@ namespace ASCOM.EvnoTix.Tests
         }
 
         [Fact]
-        public void PositionEntries_NegativeOrNonNumericBecomeZero()
+        public void PositionEntries_NegativeOrEmptyBecomeZeroWithoutStoringIt()
         {
             SetPositions(1000, 300, 800);
             using (var form = new SetupDialogForm())
             {
                 Get<TextBox>(form, "focuserMinPos").Text = "-5";
-                Get<TextBox>(form, "focuserMaxPos").Text = "abc";
+                Get<TextBox>(form, "focuserMaxPos").Text = "";
                 Get<TextBox>(form, "focuserInitPos").Text = "-1";
 
                 Assert.Equal("0", Get<TextBox>(form, "focuserMinPos").Text);
                 Assert.Equal("0", Get<TextBox>(form, "focuserMaxPos").Text);
                 Assert.Equal("0", Get<TextBox>(form, "focuserInitPos").Text);
-                Assert.Equal(0, DriverConfig.MinPosition);
-                Assert.Equal(0, DriverConfig.MaxPosition);
+                Assert.Equal(Color.Red, Get<Button>(form, "setMaxPos").BackColor);
+                Assert.Equal(300, DriverConfig.MinPosition);
+                Assert.Equal(800, DriverConfig.MaxPosition);
             }
         }
 
