@@ -64,7 +64,6 @@ namespace ASCOM.EvnoTix
         #region FIELDS
         int test;
         static int temp;
-        static double doubleTemp;
         #endregion
 
         #region PROPERTIES
@@ -102,14 +101,12 @@ namespace ASCOM.EvnoTix
             get
             {
                 driverProfile.DeviceType = "Focuser";
-                doubleTemp = double.Parse(driverProfile.GetValue(DRIVER_ID, VALUE_STEPSIZE, string.Empty, "10.00"));
-                return(doubleTemp);
+                return double.Parse(driverProfile.GetValue(DRIVER_ID, VALUE_STEPSIZE, string.Empty, "10.00"));
             }
             set
             {
                 driverProfile.DeviceType = "Focuser";
-                doubleTemp = value;
-                driverProfile.WriteValue(DRIVER_ID, VALUE_STEPSIZE, doubleTemp.ToString());
+                driverProfile.WriteValue(DRIVER_ID, VALUE_STEPSIZE, value.ToString());
             }
         }
 
